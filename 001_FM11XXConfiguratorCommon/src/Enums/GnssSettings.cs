@@ -1,0 +1,12 @@
+namespace FM11XXConfigurator.Common.Enums
+{
+    /// <summary>
+    /// The ordinal is stored as a byte. Keep the member order.
+    /// </summary>
+    public enum GnssSettings : byte
+    {
+        AllAvailable,
+        Gps,
+        Glonass
+    }
+}

@@ -1,0 +1,11 @@
+namespace FM11XXConfigurator.Common.Enums
+{
+    /// <summary>
+    /// There are no explicit values, so the order defines the ordinals.
+    /// </summary>
+    public enum ShapeType
+    {
+        Circle,
+        Rectangle
+    }
+}
