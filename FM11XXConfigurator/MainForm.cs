@@ -1,5 +1,7 @@
 using System.Windows.Forms;
 
+using FM11XXConfigurator.Common;
+
 namespace FM11XXConfigurator
 {
     /// <summary>
@@ -8,6 +10,8 @@ namespace FM11XXConfigurator
     /// </summary>
     public partial class MainForm : Form
     {
+        private Profile _profile;
+
         public MainForm()
         {
             InitializeComponent();
@@ -21,6 +25,21 @@ namespace FM11XXConfigurator
         partial void InitializeDeviceCommands();
 
         partial void InitializeNavigation();
+
+        partial void BindPanels();
+
+        partial void UpdateDeviceCommands();
+
+        /// <summary>
+        /// Makes the profile read from a file or the device the one the window shows and saves.
+        /// </summary>
+        private void ShowProfile(Profile profile)
+        {
+            _profile = profile;
+            saveButton.Enabled = true;
+            BindPanels();
+            UpdateDeviceCommands();
+        }
 
         /// <summary>
         /// Shows a message in the status line; callable from any thread.

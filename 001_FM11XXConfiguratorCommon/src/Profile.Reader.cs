@@ -50,7 +50,14 @@ namespace FM11XXConfigurator.Common{
             using (Stream fs = new FileStream(filePath, FileMode.Open, FileAccess.Read))
             using (XmlReader reader = XmlReader.Create(fs, _xmlReaderSettings))
             {
-                _profile.ReadXml(reader);
+                try
+                {
+                    _profile.ReadXml(reader);
+                }
+                // A value of the wrong type is reported to the handler, then fails to load.
+                catch (Exception) when (_validationEvent)
+                {
+                }
             }
 
             //If not valid - return not valid file error

@@ -76,7 +76,7 @@ namespace FM11XXConfigurator.Configuration
                     case IOStatus.Enabled: //'enable and in event
                         used += element.Size;
                         break;
-                    case IOStatus.DisabledNoEventGeneration: //'Disable and not in event generation
+                    case IOStatus.Disabled: //'Disable and not in event generation
                         //nothing to do here
                         break;
                     // Any status other than the two named ones still costs one byte per element.

@@ -14,16 +14,16 @@ namespace FM11XXConfigurator.Configuration
   {
     KeyValuePair<string, byte>[] ioPropertyStatus = new KeyValuePair<string, byte>[]
     {
-      new KeyValuePair<string, byte>(Properties.Resources.Disable, (byte)IOStatus.Disable),
+      new KeyValuePair<string, byte>(Properties.Resources.Disable, (byte)IOStatus.Disabled),
       new KeyValuePair<string, byte>(Properties.Resources.Enabled, (byte)IOStatus.Enabled),
     };
 
     private static readonly KeyValuePair<string, byte>[] ioPropertyPriority =
     new KeyValuePair<string, byte>[]
       {
-        new KeyValuePair<string, byte>(Properties.Resources.Priority_Low, (byte)IOPriority.Low),
-        new KeyValuePair<string, byte>(Properties.Resources.Priority_High, (byte)IOPriority.High),
-        new KeyValuePair<string, byte>(Properties.Resources.Priority_Panic, (byte)IOPriority.Panic),
+        new KeyValuePair<string, byte>(Properties.Resources.Priority_Low, (byte)Common.IoPriority.Low),
+        new KeyValuePair<string, byte>(Properties.Resources.Priority_High, (byte)Common.IoPriority.High),
+        new KeyValuePair<string, byte>(Properties.Resources.Priority_Panic, (byte)Common.IoPriority.Panic),
       };
 
     private static readonly KeyValuePair<string, byte>[] ioPropertyEvents =
@@ -164,7 +164,7 @@ namespace FM11XXConfigurator.Configuration
 
         switch (enable)
         {
-          case IOStatus.Disable:
+          case IOStatus.Disabled:
             ioPropertyComboBox.Items.Add(
               string.Format("{0} : {1}", element.Id, element.Type));
             break;
@@ -192,7 +192,7 @@ namespace FM11XXConfigurator.Configuration
       {
         var v = Convert.ToByte(e.Value);
         e.Value = v >= (byte)IOStatus.Enabled
-                    ? IOStatus.Enabled : IOStatus.Disable;
+                    ? (byte)IOStatus.Enabled : (byte)IOStatus.Disabled;
       };
 
       priorityComboBox.DataBindings.Add("SelectedValue", _bindingSource, "Priority");
@@ -259,7 +259,7 @@ namespace FM11XXConfigurator.Configuration
       IOStatus status = (IOStatus)Enum.ToObject(typeof(IOStatus), enableComboBox.SelectedValue);
       switch (status)
       {
-        case IOStatus.Disable:
+        case IOStatus.Disabled:
           ioPropertyComboBox.Items[i] =
             string.Format("{0} : {1}", _ioElementCollection[i].Id, _ioElementCollection[i].Type);
           break;

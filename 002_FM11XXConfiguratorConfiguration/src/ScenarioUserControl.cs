@@ -4,11 +4,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using FM11XXConfigurator.Common;
-using FM11XXConfigurator.Configuration.Common;
-using FM11XXConfigurator.Configuration.Core;
 using FM11XXConfigurator.Configuration.ControlsEx;
 using FM11XXConfigurator.Configuration.Properties;
-using FM11XXConfigurator.Configuration.Util;
 
 
 namespace FM11XXConfigurator.Configuration

@@ -161,6 +161,8 @@ namespace FM11XXConfigurator.Configuration.FeaturesControls
                 if (e.ProposedValue == null || string.IsNullOrEmpty(e.ProposedValue.ToString()))
                     e.ProposedValue = DEFAULT_IBUTTONID;
 
+                // The device reads the ids in upper case only.
+                e.ProposedValue = e.ProposedValue.ToString().ToUpperInvariant();
                 CheckIButton(e.ProposedValue.ToString(), e.Row);
             }
         }
@@ -188,8 +190,6 @@ namespace FM11XXConfigurator.Configuration.FeaturesControls
             }
             else
             {
-                proposedValue = proposedValue.ToUpperInvariant();
-
                 if (row.HasErrors)
                     row.ClearErrors();
             }

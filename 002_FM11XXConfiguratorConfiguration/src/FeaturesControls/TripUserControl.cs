@@ -28,7 +28,7 @@ namespace FM11XXConfigurator.Configuration.FeaturesControls
             ignitionOffTimoutNumericUpDown.Minimum = 0;
             ignitionOffTimoutNumericUpDown.Maximum = 65535;
 
-            continuousDistanceCountingComboBox.Initialize(ResourceHelper.GetValueResourceArray<byte, TripCounting>());
+            continuousDistanceCountingComboBox.Initialize(ResourceHelper.GetValueResourceArray<byte, Common.Enums.TripCounting>());
 		}
 
 		protected override void SetDataBindings()

@@ -168,5 +168,259 @@ namespace FM11XXConfigurator.Configuration.Properties {
                 return ResourceManager.GetString("ValidIoSwitchWayWarning", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Authorized Driving.
+        /// </summary>
+        public static string AuthorizedDriving {
+            get {
+                return ResourceManager.GetString("AuthorizedDriving", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Disable.
+        /// </summary>
+        public static string Disable {
+            get {
+                return ResourceManager.GetString("Disable", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Eco Driving.
+        /// </summary>
+        public static string Eco_Driving {
+            get {
+                return ResourceManager.GetString("Eco_Driving", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Enable.
+        /// </summary>
+        public static string Enable {
+            get {
+                return ResourceManager.GetString("Enable", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Enabled.
+        /// </summary>
+        public static string Enabled {
+            get {
+                return ResourceManager.GetString("Enabled", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to On Both.
+        /// </summary>
+        public static string EventOnBoth {
+            get {
+                return ResourceManager.GetString("EventOnBoth", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to On Entrance.
+        /// </summary>
+        public static string EventOnEntrance {
+            get {
+                return ResourceManager.GetString("EventOnEntrance", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to On Exit.
+        /// </summary>
+        public static string EventOnExit {
+            get {
+                return ResourceManager.GetString("EventOnExit", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Green Driving.
+        /// </summary>
+        public static string Green_Driving {
+            get {
+                return ResourceManager.GetString("Green_Driving", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to High level must not be lower than low level..
+        /// </summary>
+        public static string HighLevelLowLevelWarning {
+            get {
+                return ResourceManager.GetString("HighLevelLowLevelWarning", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Hysteresis.
+        /// </summary>
+        public static string Hysteresis {
+            get {
+                return ResourceManager.GetString("Hysteresis", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to iButton ID cannot be &quot;{0}&quot;: use hex digits 0-9 and A-F only..
+        /// </summary>
+        public static string iButtonCannotBe_Format {
+            get {
+                return ResourceManager.GetString("iButtonCannotBe_Format", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to iButton ID length should be {0} hex digits..
+        /// </summary>
+        public static string iButtonLengthShouldBe_Format {
+            get {
+                return ResourceManager.GetString("iButtonLengthShouldBe_Format", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Immobilizer.
+        /// </summary>
+        public static string Immobilizer {
+            get {
+                return ResourceManager.GetString("Immobilizer", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Monitoring.
+        /// </summary>
+        public static string Monitoring {
+            get {
+                return ResourceManager.GetString("Monitoring", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to No number entered..
+        /// </summary>
+        public static string NoNumberEntered {
+            get {
+                return ResourceManager.GetString("NoNumberEntered", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Not a hex number..
+        /// </summary>
+        public static string NotAHex {
+            get {
+                return ResourceManager.GetString("NotAHex", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Not enough space in the record. Switch off other IO elements or features first..
+        /// </summary>
+        public static string NotEnoughSpace {
+            get {
+                return ResourceManager.GetString("NotEnoughSpace", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Not a valid number..
+        /// </summary>
+        public static string NoValidNumberEntered {
+            get {
+                return ResourceManager.GetString("NoValidNumberEntered", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Number too short..
+        /// </summary>
+        public static string NumberTooShort {
+            get {
+                return ResourceManager.GetString("NumberTooShort", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to On Change.
+        /// </summary>
+        public static string OnChange {
+            get {
+                return ResourceManager.GetString("OnChange", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Event on both cannot be used with priorities SW21 to SW24..
+        /// </summary>
+        public static string OperandErrorWhenSW2X {
+            get {
+                return ResourceManager.GetString("OperandErrorWhenSW2X", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Overspeeding.
+        /// </summary>
+        public static string OverSpeeding {
+            get {
+                return ResourceManager.GetString("OverSpeeding", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to High.
+        /// </summary>
+        public static string Priority_High {
+            get {
+                return ResourceManager.GetString("Priority_High", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Low.
+        /// </summary>
+        public static string Priority_Low {
+            get {
+                return ResourceManager.GetString("Priority_Low", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Panic.
+        /// </summary>
+        public static string Priority_Panic {
+            get {
+                return ResourceManager.GetString("Priority_Panic", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap circ {
+            get {
+                object obj = ResourceManager.GetObject("circ", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap iButtonImg {
+            get {
+                object obj = ResourceManager.GetObject("iButtonImg", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
     }
 }

@@ -24,7 +24,7 @@ namespace FM11XXConfigurator.Protocol.FM11EventArgs
         {
             _imei = string.Empty;
             _fwVersion = new FirmwareVersion();
-            _securityStatus = SecurityState.DontKnow;
+            _securityStatus = SecurityState.Unknow;
             _loginRequired = false;
             _loginCounter = 0;
         }

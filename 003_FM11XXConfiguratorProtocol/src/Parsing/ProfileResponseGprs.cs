@@ -40,9 +40,7 @@ namespace FM11XXConfigurator.Protocol.Parsing
 
         public override string DefaultValue
         {
-            // The default has an empty port, which the regex requires to be one to five digits, so
-            // this default does not match GprsRegex.
-            get { return string.Format("P:SGprs:0,,,,,,0,0,,,{0}", Command.CommandEndSymbols); }
+            get { return string.Format("P:SGprs:0,,,,,,0,0,,{0}", Command.CommandEndSymbols); }
         }
     }
 }

@@ -41,7 +41,7 @@ namespace FM11XXConfigurator.Protocol.Parsing
                 // only the levels may be negative.
                 if (byte.TryParse(ioProperties[i], NumberStyles.Integer, Globalization.FormatProvider,
                     out isActive))
-                    row.Enabled = isActive;
+                    row.Enable = isActive;
                 byte priority;
                 if (byte.TryParse(ioProperties[i + 1], NumberStyles.Integer, Globalization.FormatProvider,
                     out priority))

@@ -36,7 +36,7 @@ namespace FM11XXConfigurator.Protocol.Parsing
 
         public override string DefaultValue
         {
-            get { return string.Format("P:SSms:0,0,,,{0}", Command.CommandEndSymbols); }
+            get { return string.Format("P:SSms:0,0,,{0}", Command.CommandEndSymbols); }
         }
         public override Regex ResponseRegex
         {

@@ -75,7 +75,7 @@ namespace FM11XXConfigurator.Protocol.Parsing
         public override string DefaultValue
         {
             // The {0} slot leaves the text field empty in the default.
-            get { return string.Format("P:SSystem:0,0,2,1,0,30000,13000,0,0,0,{0}{1}", string.Empty, Command.CommandEndSymbols); }
+            get { return string.Format("P:SSystem:0,0,2,1,0,30000,13000,0,0,0,0,{0}{1}", string.Empty, Command.CommandEndSymbols); }
         }
         public override Regex ResponseRegex
         {
