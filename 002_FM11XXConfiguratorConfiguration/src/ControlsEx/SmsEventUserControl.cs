@@ -40,6 +40,17 @@ namespace FM11XXConfigurator.Configuration.ControlsEx
         public void SetDataBindings(Profile profile, int position)
         {
             Profile = profile;
+            // The device sends no SMS events: a profile read from it gets the table's rows, off.
+            for (int i = 0; i < Constants.SmsEventCount && profile.SmsEvent.Count == i; i++)
+            {
+                Profile.SmsEventRow row = profile.SmsEvent.NewSmsEventRow();
+                row.ProfileId = profile.CurrentProfileId;
+                row.Eventnum = (ushort)i;
+                row.Enable = 0;
+                row.NumberIndex = 0;
+                row.Text = string.Empty;
+                profile.SmsEvent.AddSmsEventRow(row);
+            }
             _bindingSource = new BindingSource(profile.SmsEvent, string.Empty);
             smsEnableComboBox.DataBindings.Add("SelectedValue", _bindingSource, "Enable", true, DataSourceUpdateMode.OnPropertyChanged);
             smsNumberComboBox.DataBindings.Add("SelectedValue", _bindingSource, "NumberIndex", true, DataSourceUpdateMode.OnPropertyChanged);
