@@ -93,7 +93,7 @@ namespace FM11XXConfigurator.Tests.Panels
         [InlineData("01020304050607XY", "NotAHex")]
         [InlineData("0102030405", "NumberTooShort")]
         [InlineData("", null)]
-        [InlineData("A1B2C3D4E5F60718", null)]
+        [InlineData("a1b2c3d4e5f60718", null)]
         public void IButtonCell_IsCheckedAndEmptyGetsDefault(string value, string rowError)
         {
             var profile = MakeProfile();
@@ -109,7 +109,7 @@ namespace FM11XXConfigurator.Tests.Panels
 
                 Invoke(form, "EndPanelEdits");
                 Assert.False(row.HasErrors);
-                Assert.Equal(value.Length == 16 && rowError == null ? value : "0000000000000000", row.IButtonId);
+                Assert.Equal(value.Length == 16 && rowError == null ? value.ToUpperInvariant() : "0000000000000000", row.IButtonId);
             }
         }
     }

@@ -14,7 +14,8 @@ namespace FM11XXConfigurator.Tests.Panels
     internal static class PanelHost
     {
         /// <summary>
-        /// IO element 3 (3 bytes) on, output 1 scenario 1 and output 2 scenario 2, trip on.
+        /// IO element 3 (3 bytes) on, output 1 scenario 1 and output 2 scenario 2, trip on; no SMS
+        /// events, as the device sends none.
         /// </summary>
         public static Profile MakeProfile()
         {
@@ -25,8 +26,6 @@ namespace FM11XXConfigurator.Tests.Panels
                 "MaxAllowedSpeed", 90, "Out2scenario", 2, "Reserved1", 0, "Reserved2", 0);
             Add(p.Trip, "Enable", 1, "StartStopSpeed", 5, "Timeout", 60, "ContinuousCounting", 0);
             Add(p.AutoGeofencing, "Active", 0, "DeactivateBy", 0, "Priority", 0, "Event", 0, "ActivationTimeout", 60, "Radius", 100);
-            for (int i = 0; i < 40; i++)
-                Add(p.SmsEvent, "Eventnum", i, "Enable", 0, "NumberIndex", 0, "Text", "event " + i);
             return p;
         }
 
