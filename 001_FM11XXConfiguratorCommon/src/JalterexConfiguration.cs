@@ -92,7 +92,7 @@ namespace FM11XXConfigurator.Common
         /// </summary>
         public void Add(IOElement element)
         {
-            BaseAdd(element.Id, element);
+            BaseAdd(element);
         }
     }
 

@@ -437,6 +437,7 @@ namespace FM11XXConfigurator.Configuration
       DataRowView current = (DataRowView)bindingSource.Current;
       int out1scenario = Convert.ToInt16(current["Out1scenario"].ToString());
       int out2scenario = Convert.ToInt16(current["Out2scenario"].ToString());
+      bindingSource.Dispose();
 
       // Output 1 adds 4 bytes in scenario 1 and 2 in scenario 2, while output 2 adds 2 in either;
       // any other value adds nothing.
@@ -453,10 +454,12 @@ namespace FM11XXConfigurator.Configuration
       // Trip and auto geofencing each add 2 bytes when their flag is 1, so with all four features
       // on the extras reach 4 + 2 + 2 + 2 = 10.
       int enableTrip = Convert.ToInt16(current["Enable"].ToString()) * 2; 
+      bindingSource.Dispose();
 
       bindingSource = new BindingSource(d.AutoGeofencing, string.Empty);
       current = (DataRowView)bindingSource.Current;
       int activeGeofencing = Convert.ToInt16(current["Active"].ToString()) * 2;
+      bindingSource.Dispose();
 
       return out1scenario + out2scenario + enableTrip + activeGeofencing;
     }

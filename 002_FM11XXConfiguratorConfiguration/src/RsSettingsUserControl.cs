@@ -25,8 +25,9 @@ namespace FM11XXConfigurator.Configuration
 		public RsSettingsUserControl()
 		{
 			InitializeComponent();
-			// The designer has no profile or resources, so setup stops here.
-			if (DesignMode) return;
+			// The designer has no profile or resources, so setup stops here. DesignMode is not yet
+			// set in a constructor.
+			if (System.ComponentModel.LicenseManager.UsageMode == System.ComponentModel.LicenseUsageMode.Designtime) return;
 
 			rs232BaudrateComboBox.Initialize(ResourceHelper.GetValueResourceArray<byte, RsBaudrate>());
 			rs232ParityComboBox.Initialize(ResourceHelper.GetValueResourceArray<byte, RsParity>());
@@ -323,10 +324,10 @@ namespace FM11XXConfigurator.Configuration
 			if (rs232Mode == RS232Mode.MDT && rs485Mode == RS485Mode.DEBUG)
 				return false;
 
-			if (rs232Mode == RS232Mode.VT_FMS && rs485Mode == RS485Mode.MODBUS_RTU_ONLY && rs232Mode == RS232Mode.WIALON_IPS)
+			if ((rs232Mode == RS232Mode.VT_FMS || rs232Mode == RS232Mode.WIALON_IPS) && rs485Mode == RS485Mode.MODBUS_RTU_ONLY)
 				return false;
 
-			return rs232Mode != RS232Mode.TCP || rs485Mode != RS485Mode.INPUT || rs232Mode != RS232Mode.TCP_BINARY;
+			return (rs232Mode != RS232Mode.TCP && rs232Mode != RS232Mode.TCP_BINARY) || rs485Mode != RS485Mode.INPUT;
 		}
 
 		/// <summary>

@@ -55,6 +55,8 @@ namespace FM11XXConfigurator.Configuration.ControlsEx
                     return;
                 }
 
+                if (_systemRow != null)
+                    _systemRow.PropertyChanged -= SystemRowPropertyChanged;
                 _systemRow = value;
                 _systemRow.PropertyChanged += SystemRowPropertyChanged;
                 OnPropertyChanged();

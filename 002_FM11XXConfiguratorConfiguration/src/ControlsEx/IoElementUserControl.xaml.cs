@@ -108,9 +108,10 @@ namespace FM11XXConfigurator.Configuration.ControlsEx
                     return;
                 }
 
+                // The previous row's handler is removed, so that row no longer refreshes this control.
+                if (_rowView != null)
+                    _rowView.PropertyChanged -= RowViewPropertyChanged;
                 _rowView = value;
-                // The handler on a previously assigned row is not removed, so that row keeps
-                // raising refreshes on this control.
                 _rowView.PropertyChanged += RowViewPropertyChanged;
 
                 OnPropertyChanged();

@@ -27,9 +27,9 @@ namespace FM11XXConfigurator.Protocol.Parsing
             {
                 Profile.OperatorsListRow row = profile.OperatorsList.NewOperatorsListRow();
                 row.ProfileId = profile.CurrentProfileId;
-                // An empty code makes uint.Parse throw even though the regex allows it; parsing
-                // also strips leading zeros, e.g. "0247" becomes "247".
-                row.Code = uint.Parse(data[i]).ToString();
+                // An empty code, which the regex allows, stays empty; parsing strips leading zeros,
+                // e.g. "0247" becomes "247".
+                row.Code = data[i].Length == 0 ? data[i] : uint.Parse(data[i]).ToString();
                 profile.OperatorsList.AddOperatorsListRow(row);
             }
 

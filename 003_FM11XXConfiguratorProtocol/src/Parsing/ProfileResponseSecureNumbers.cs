@@ -9,7 +9,7 @@ namespace FM11XXConfigurator.Protocol.Parsing
     /// </summary>
     internal class ProfileResponseSecureNumbers : FillProfileBase, IProfileResponse
     {
-        private static readonly Regex SecureNumberRegex = new Regex(@"P:SSecurnum:(?<authPhoneNum>((\x2B?\d{0,16},)?){9}\d*)\s*" +
+        private static readonly Regex SecureNumberRegex = new Regex(@"P:SSecurnum:(?<authPhoneNum>((\x2B?\d{0,16},)?){9}\x2B?\d*)\s*" +
             Command.CommandEndSymbols,
             RegexOptions.CultureInvariant | RegexOptions.Compiled);
 

@@ -35,6 +35,16 @@ namespace FM11XXConfigurator.Tests.Common
         }
 
         [Fact]
+        public void IoElementCollection_AddKeysByIdNotPosition()
+        {
+            var collection = new IOElementCollection();
+            collection.Add(new IOElement(5, "Digital Output 2", 2));
+            collection.Add(new IOElement(0, "Digital Input 1", 2));
+
+            Assert.Equal(new[] { 5, 0 }, collection.Cast<IOElement>().Select(e => e.Id));
+        }
+
+        [Fact]
         public void ComPortReader_OrdersPortsByNumber()
         {
             var compare = (Comparison<string>)Delegate.CreateDelegate(typeof(Comparison<string>),

@@ -40,13 +40,13 @@ namespace FM11XXConfigurator.Tests.ProtocolTests
             ["Modes"] = Group(() => new ProfileResponseSendingModes(), p => new ProfileSetModes(p), new[] { "sModes" },
                 "P:SModes:" + Repeat(6, i => string.Format("{0},100,10,5,1,2,120,{1}", 60 + i, WeekTime))),
             ["Operator"] = Group(() => new ProfileResponseOperator(), p => new ProfileSetOperator(p),
-                new[] { "HomeOperator", "OperatorsList", "OperatorTimeStep" }, "P:SOperator:24601," + Repeat(49, i => (24602 + i).ToString()) + ",60000"),
+                new[] { "HomeOperator", "OperatorsList", "OperatorTimeStep" }, "P:SOperator:24601," + Repeat(49, i => i == 1 ? "" : (24602 + i).ToString()) + ",60000"),
             ["Record"] = Group(() => new ProfileResponseRecords(), p => new ProfileSetRecord(p), new[] { "Record" }, "P:SRecord:1,10,60,512,0,0"),
             ["SMSWTime"] = Group(() => new ProfileResponseSmsWeekTime(), p => new ProfileSetSMSWTime(p), new[] { "SSMSWTime" }, "P:SSMSWTime:" + WeekTime),
             ["Scenarios"] = Group(() => new ProfileResponseScenarios(), p => new ProfileSetScenarios(p), new[] { "Scenarios" },
                 "P:SScenarios:2,0.500000,0.750000,1.250000,90,1,0,0"),
             ["Securnum"] = Group(() => new ProfileResponseSecureNumbers(), p => new ProfileSetSecurnum(p), new[] { "Securnum" },
-                "P:SSecurnum:+37060000001,,+37060000003,,,,,,,1234"),
+                "P:SSecurnum:+37060000001,,+37060000003,,,,,,,+37060000010"),
             ["Sms"] = Group(() => new ProfileResponseSms(), p => new ProfileSetSms(p), new[] { "Sms" }, "P:SSms:1,30,login,secret"),
             ["System"] = Group(() => new ProfileResponseSystem(), p => new ProfileSetSystem(p), new[] { "System" },
                 "P:SSystem:1,2,1,0,1,28000,12000,60,1,0,1,\"hello, world\""),
@@ -105,11 +105,12 @@ namespace FM11XXConfigurator.Tests.ProtocolTests
         [InlineData("IO", "IO", 39, "HighLevel", -39)]
         [InlineData("Modes", "sModes", 5, "MinPeriod", 65u)]
         [InlineData("Operator", "OperatorsList", 48, "Code", "24650")]
+        [InlineData("Operator", "OperatorsList", 1, "Code", "")]
         [InlineData("Operator", "OperatorTimeStep", 0, "TimeStep", 60000u)]
         [InlineData("Record", "Record", 0, "MaxPacketSize", (ushort)512)]
         [InlineData("SMSWTime", "SSMSWTime", 0, "WeekTime", "0,12,24,36,48,60,72,84,96,108,120,132,144,156,168,180,192,204,216,228")]
         [InlineData("Scenarios", "Scenarios", 0, "MaxCorneringAngle", 1.25)]
-        [InlineData("Securnum", "Securnum", 9, "AuthPhoneNum", "1234")]
+        [InlineData("Securnum", "Securnum", 9, "AuthPhoneNum", "+37060000010")]
         [InlineData("Sms", "Sms", 0, "SmsPassword", "secret")]
         [InlineData("System", "System", 0, "String25", "\"hello, world\"")]
         [InlineData("System", "System", 0, "LvCanMode", (byte)1)]
