@@ -14,11 +14,11 @@ namespace FM11XXConfigurator.Common
         /// precedes every item at a multiple of itemsPerLine after the first. An itemsPerLine of
         /// zero keeps everything on one line.
         /// </summary>
-        public static string ToString(this IEnumerable<byte> array, string seperator, int itemsPerLine)
+        public static string ToString(this IEnumerable<byte> array, string separator, int itemsPerLine)
         {
             // Example: bytes 0A 0B 0C with " " and 2 give "0A 0B" then a new line starting "0C";
             // the separator stays ahead of the newline.
-            return string.Join(seperator, array.Select((x, n) => (n == 0 || itemsPerLine == 0 || (n % itemsPerLine) != 0) ? x.ToString("X2") : Environment.NewLine + x.ToString("X2")).ToArray());
+            return string.Join(separator, array.Select((x, n) => (n == 0 || itemsPerLine == 0 || (n % itemsPerLine) != 0) ? x.ToString("X2") : Environment.NewLine + x.ToString("X2")).ToArray());
         }
     }
 }

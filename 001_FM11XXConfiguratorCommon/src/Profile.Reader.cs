@@ -80,8 +80,7 @@ namespace FM11XXConfigurator.Common{
         {
             get
             {
-                var configFilePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Profile.xsd");
-                return configFilePath;
+                return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Profile.xsd");
             }
         }
 

@@ -19,8 +19,7 @@ namespace FM11XXConfigurator.Common
             {
                 return null;
             }
-            WeekTime wt = new WeekTime(weekDaysByte, timeBytes);
-            return wt;
+            return new WeekTime(weekDaysByte, timeBytes);
         }
         #endregion
         #region Encoding methods
@@ -82,8 +81,7 @@ namespace FM11XXConfigurator.Common
             {
                 return null;
             }
-            WeekTime wt = new WeekTime(byteList.GetRange(0, 19));
-            return wt;
+            return new WeekTime(byteList.GetRange(0, 19));
         }
         /// <summary>
         /// Every comma-separated item must parse as a byte (0..255). Blanks, spaces-only items,

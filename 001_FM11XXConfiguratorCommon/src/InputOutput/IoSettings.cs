@@ -32,8 +32,8 @@ namespace FM11XXConfigurator.Common.InputOutput
         public static IoSettings GetSettings(IoType ioType)
         {
             var memInfo = typeof(IoType).GetField(ioType.ToString());
-            var atributes = memInfo.GetCustomAttributes(typeof(IoSettings), false);
-            return ((IoSettings)atributes[0]);
+            var attributes = memInfo.GetCustomAttributes(typeof(IoSettings), false);
+            return ((IoSettings)attributes[0]);
         }
     }
 }

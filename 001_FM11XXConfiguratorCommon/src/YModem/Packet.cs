@@ -109,7 +109,7 @@ namespace FM11XXConfigurator.Common.YModem
                 case Constants.DATA_BLOCK_LENGTH_1024:
                     {
                         buffer[0] = (byte)SpecialSymbols.STX;
-                        buffer[1] = (byte)packetNr;
+                        buffer[1] = packetNr;
                         // The complement lets the receiver check the number: packet 3 is sent as 3
                         // then 252.
                         buffer[2] = (byte)(255 - packetNr);
@@ -119,7 +119,7 @@ namespace FM11XXConfigurator.Common.YModem
                 case Constants.DATA_BLOCK_LENGTH_128:
                     {
                         buffer[0] = (byte)SpecialSymbols.SOH;
-                        buffer[1] = (byte)packetNr;
+                        buffer[1] = packetNr;
                         buffer[2] = (byte)(255 - packetNr);
                         break;
                     }
@@ -157,7 +157,7 @@ namespace FM11XXConfigurator.Common.YModem
 
             // The limit is 255 data packets of 1024 bytes, so numbers 1 to 255 fit in a byte
             // without wrapping. The file is already fully read when this check runs.
-            if (fileSize > (1024 * 255))
+            if (fileSize > (Constants.DATA_BLOCK_LENGTH_1024 * 255))
             {
                 throw new Exception("File can not be bigger than 261120 bytes(255 KB).");
             }
@@ -171,7 +171,7 @@ namespace FM11XXConfigurator.Common.YModem
                 for (int i = fileSize; i < buffer.Length; i++)
                 {
                     // Padding uses 0x1A, the SUB end-of-file symbol.
-                    buffer[i] = (byte)26;
+                    buffer[i] = (byte)SpecialSymbols.SUB;
                 }
             }
             
