@@ -38,8 +38,7 @@ namespace FM11XXConfigurator.Configuration
 
             // Can go negative when more is enabled than fits, e.g. 256 - 44 - 200 - 20 - 0 = -8;
             // callers see the overrun as a negative value.
-            var bytesAvailable = MaxSizeIoElements - PrefixSizeIoElements - ioElementsSize - autoCanSize - eventualRecordsSize;
-            return bytesAvailable;
+            return MaxSizeIoElements - PrefixSizeIoElements - ioElementsSize - autoCanSize - eventualRecordsSize;
         }
 
         private int CountIoElementsSize()

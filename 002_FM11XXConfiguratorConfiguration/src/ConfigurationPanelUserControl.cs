@@ -29,14 +29,6 @@ namespace FM11XXConfigurator.Configuration
             Controls.Add(mainGroupBox);
         }
 
-        /// <summary>
-        /// The profile, under the name the older panels use.
-        /// </summary>
-        protected Profile d
-        {
-            get { return _profile; }
-        }
-
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public Profile Profile

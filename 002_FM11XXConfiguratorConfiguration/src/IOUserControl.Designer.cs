@@ -202,7 +202,7 @@ namespace FM11XXConfigurator.Configuration
       this.eventsComboBox.Name = "eventsComboBox";
       this.eventsComboBox.Size = new System.Drawing.Size(126, 21);
       this.eventsComboBox.TabIndex = 4;
-      this.eventsComboBox.SelectedValueChanged += new System.EventHandler(this.opComboBox_SelectedValueChanged);
+      this.eventsComboBox.SelectedValueChanged += new System.EventHandler(this.eventsComboBox_SelectedValueChanged);
       // 
       // label5
       // 

@@ -159,7 +159,7 @@ namespace FM11XXConfigurator.Configuration
       {
         // Find enable state in dataSet
 
-        DataRow drow = d.IO.Select("IOId=" + element.Id.ToString())[0];
+        DataRow drow = Profile.IO.Select("IOId=" + element.Id.ToString())[0];
         IOStatus enable = (IOStatus)Enum.ToObject(typeof(IOStatus), drow["Enable"]);
 
         switch (enable)
@@ -180,7 +180,7 @@ namespace FM11XXConfigurator.Configuration
       bytesAvailableTextBox.Text = string.Format("{0}",this.BytesAvailable);
       // The binding source is created only after the list is refilled, so index changes during the
       // refill skip the data lookup.
-      _bindingSource = new BindingSource(d.IO, string.Empty);
+      _bindingSource = new BindingSource(Profile.IO, string.Empty);
       ioPropertyComboBox.SelectedIndex = 0;
 
       Binding enableComboBoxBinding =
@@ -205,7 +205,7 @@ namespace FM11XXConfigurator.Configuration
 
       SetBindingHandlers(avgNumericUpDown.DataBindings.Add("Text", _bindingSource, "AvgCounter", false, DataSourceUpdateMode.OnPropertyChanged));
 
-      smsEventUserControl1.SetDataBindings(d, 0);
+      smsEventUserControl1.SetDataBindings(Profile, 0);
     }
     protected override void ClearDataBindings()
     {
@@ -217,7 +217,7 @@ namespace FM11XXConfigurator.Configuration
       eventsComboBox.DataBindings.Clear();
       avgNumericUpDown.DataBindings.Clear();
       // Clears the SMS event bindings as well, so a later SetDataBindings does not add them twice.
-      smsEventUserControl1._ClearDataBindings();
+      smsEventUserControl1.ClearDataBindings();
     }
 
     private void CheckEnabled()
@@ -272,7 +272,7 @@ namespace FM11XXConfigurator.Configuration
         default:
           ioPropertyComboBox.Items[i] =
             string.Format("{0} : {2} (default {1})", _ioElementCollection[i].Id, _ioElementCollection[i].Type,
-              (string)Properties.Resources.ResourceManager.GetString(string.Format("IOStatus_{0}", (byte)status)));
+              Properties.Resources.ResourceManager.GetString(string.Format("IOStatus_{0}", (byte)status)));
           break;
       }
 
@@ -282,7 +282,7 @@ namespace FM11XXConfigurator.Configuration
         currentlyUsedIOElementsSize = 0;
         for (int index = 0; index < _ioElementCollection.Count; ++index)
         {
-          DataRow drow = d.IO.Select("IOId=" + _ioElementCollection[index].Id.ToString())[0];
+          DataRow drow = Profile.IO.Select("IOId=" + _ioElementCollection[index].Id.ToString())[0];
           IOStatus enable = (IOStatus)Enum.ToObject(typeof(IOStatus), drow["Enable"]);
           if (enable == IOStatus.Enabled)
           {
@@ -300,7 +300,7 @@ namespace FM11XXConfigurator.Configuration
       bytesAvailableTextBox.Text = this.BytesAvailable.ToString();
       CheckEnabled();
     }
-    private void opComboBox_SelectedValueChanged(object sender, EventArgs e)
+    private void eventsComboBox_SelectedValueChanged(object sender, EventArgs e)
     {
       CheckPriorityAndOperands();
       CheckSmsEventUserControlEnable();
@@ -310,9 +310,9 @@ namespace FM11XXConfigurator.Configuration
       if (eventsComboBox.SelectedValue != null)
       {
         int events = Convert.ToInt16(eventsComboBox.SelectedValue);
-        int monitoring = Convert.ToInt16((byte)IOEventGenerating.Monitoring);
+        int monitoring = (int)IOEventGenerating.Monitoring;
         // SMS events are offered only for an enabled element whose event mode is not Monitoring.
-        smsEventUserControl1.Enabled = events != monitoring && enableComboBox.SelectedIndex != 0 ? true : false;
+        smsEventUserControl1.Enabled = events != monitoring && enableComboBox.SelectedIndex != 0;
       }
     }
     private void priorityComboBox_SelectedValueChanged(object sender, EventArgs e)
@@ -325,15 +325,15 @@ namespace FM11XXConfigurator.Configuration
       {
         return;
       }
-      int o = Convert.ToInt32(eventsComboBox.SelectedValue);
-      int p = Convert.ToInt32(priorityComboBox.SelectedValue);
+      int events = Convert.ToInt32(eventsComboBox.SelectedValue);
+      int priority = Convert.ToInt32(priorityComboBox.SelectedValue);
       // Priority values 4 to 7 count as the restricted range; together with EventOnBoth they raise
       // an error on the events box.
-      bool priorityIsOk = p >= 4 && p <= 7;
+      bool priorityIsSw2x = priority >= (int)Common.IoPriority.Sw21 && priority <= (int)Common.IoPriority.Sw24;
 
-      if (o == (int)IOEventGenerating.EventOnBoth)
+      if (events == (int)IOEventGenerating.EventOnBoth)
       {
-        if (priorityIsOk)
+        if (priorityIsSw2x)
         {
           // err
           operandErrorProvider.SetError(eventsComboBox, Properties.Resources.OperandErrorWhenSW2X);
@@ -429,11 +429,11 @@ namespace FM11XXConfigurator.Configuration
     }
     private int CountEventualRecords()
     {
-      if (d == null) return 0;
+      if (Profile == null) return 0;
 
       // Reads the current row of each table, so those tables must hold at least one row once the
       // data set is set.
-      BindingSource bindingSource = new BindingSource(d.Scenarios, string.Empty);
+      BindingSource bindingSource = new BindingSource(Profile.Scenarios, string.Empty);
       DataRowView current = (DataRowView)bindingSource.Current;
       int out1scenario = Convert.ToInt16(current["Out1scenario"].ToString());
       int out2scenario = Convert.ToInt16(current["Out2scenario"].ToString());
@@ -449,14 +449,14 @@ namespace FM11XXConfigurator.Configuration
       else if (out2scenario == 2) out2scenario = 2; // permanently
       else out2scenario = 0;
 
-     bindingSource = new BindingSource(d.Trip, string.Empty);
+     bindingSource = new BindingSource(Profile.Trip, string.Empty);
       current = (DataRowView)bindingSource.Current;
       // Trip and auto geofencing each add 2 bytes when their flag is 1, so with all four features
       // on the extras reach 4 + 2 + 2 + 2 = 10.
       int enableTrip = Convert.ToInt16(current["Enable"].ToString()) * 2; 
       bindingSource.Dispose();
 
-      bindingSource = new BindingSource(d.AutoGeofencing, string.Empty);
+      bindingSource = new BindingSource(Profile.AutoGeofencing, string.Empty);
       current = (DataRowView)bindingSource.Current;
       int activeGeofencing = Convert.ToInt16(current["Active"].ToString()) * 2;
       bindingSource.Dispose();

@@ -12,11 +12,11 @@ namespace FM11XXConfigurator.Configuration
 {
     public partial class ScenarioUserControl : ConfigurationPanelUserControl, IConfigurationControl
     {
-        private static readonly KeyValuePair<string, byte> itemGreenDriving = new KeyValuePair<string, byte>(Resources.Green_Driving, Convert.ToByte(0));
-        private static readonly KeyValuePair<string, byte> itemOverSpeeding = new KeyValuePair<string, byte>(Resources.OverSpeeding, Convert.ToByte(1));
-        private static readonly KeyValuePair<string, byte> itemAuthorizedDriving = new KeyValuePair<string, byte>(Resources.AuthorizedDriving, Convert.ToByte(2));
-        private static readonly KeyValuePair<string, byte> itemImmobilizer = new KeyValuePair<string, byte>(Resources.Immobilizer, Convert.ToByte(3));
-        private static readonly KeyValuePair<string, byte> itemEcoDriving = new KeyValuePair<string, byte>(Resources.Eco_Driving, Convert.ToByte(0));
+        private static readonly KeyValuePair<string, byte> itemGreenDriving = new KeyValuePair<string, byte>(Resources.Green_Driving, 0);
+        private static readonly KeyValuePair<string, byte> itemOverSpeeding = new KeyValuePair<string, byte>(Resources.OverSpeeding, 1);
+        private static readonly KeyValuePair<string, byte> itemAuthorizedDriving = new KeyValuePair<string, byte>(Resources.AuthorizedDriving, 2);
+        private static readonly KeyValuePair<string, byte> itemImmobilizer = new KeyValuePair<string, byte>(Resources.Immobilizer, 3);
+        private static readonly KeyValuePair<string, byte> itemEcoDriving = new KeyValuePair<string, byte>(Resources.Eco_Driving, 0);
         /// <summary>
         /// Green Driving and Eco Driving share scenario value 0 and differ only in display text.
         /// SetGreenDriving swaps this field, so the scenario list shows the label for the current
@@ -126,7 +126,7 @@ namespace FM11XXConfigurator.Configuration
                 {
                     out1scenario = 0;
                 }                    
-                d.Scenarios.Rows[0]["Out1scenario"] = out1scenario;
+                Profile.Scenarios.Rows[0]["Out1scenario"] = out1scenario;
 
                 // Output 2 uses the same coding: 1 for authorized driving, 2 for immobilizer and 0
                 // for none. Authorized driving takes precedence.
@@ -142,7 +142,7 @@ namespace FM11XXConfigurator.Configuration
                 {
                     out2scenario = 0;
                 }
-                d.Scenarios.Rows[0]["Out2scenario"] = out2scenario;
+                Profile.Scenarios.Rows[0]["Out2scenario"] = out2scenario;
                 _bindingSource.EndEdit();
             }
             smsEventUserControl1.EndEdit();
@@ -151,26 +151,26 @@ namespace FM11XXConfigurator.Configuration
         protected override void SetDataBindings()
         {
             base.SetDataBindings();
-            _bindingSource = new BindingSource(d.Scenarios, string.Empty);
+            _bindingSource = new BindingSource(Profile.Scenarios, string.Empty);
             // The unboxing casts require the columns to hold byte values. Any other stored type
             // throws an InvalidCastException here.
-            out1scenario = (byte) d.Scenarios.Rows[0]["Out1scenario"];
-            out2scenario = (byte) d.Scenarios.Rows[0]["Out2scenario"];
+            out1scenario = (byte) Profile.Scenarios.Rows[0]["Out1scenario"];
+            out2scenario = (byte) Profile.Scenarios.Rows[0]["Out2scenario"];
 
-            if (d.EcoDrivingDefaults.Rows.Count != 0)
+            if (Profile.EcoDrivingDefaults.Rows.Count != 0)
             {
                 // Only eco mode takes its limits from the defaults row. Green mode uses a
                 // different unit and range (g and rad/s), so eco values would not fit its limits.
                 if (!_greenDriving)
                 {
-                    d.Scenarios.Rows[0]["MaxAccelerationForce"] = d.EcoDrivingDefaults.Rows[0]["MaxAccelerationForce"];
-                    d.Scenarios.Rows[0]["MaxBrakingForce"] = d.EcoDrivingDefaults.Rows[0]["MaxBrakingForce"];
-                    d.Scenarios.Rows[0]["MaxCorneringAngle"] = d.EcoDrivingDefaults.Rows[0]["MaxCorneringAngle"];
+                    Profile.Scenarios.Rows[0]["MaxAccelerationForce"] = Profile.EcoDrivingDefaults.Rows[0]["MaxAccelerationForce"];
+                    Profile.Scenarios.Rows[0]["MaxBrakingForce"] = Profile.EcoDrivingDefaults.Rows[0]["MaxBrakingForce"];
+                    Profile.Scenarios.Rows[0]["MaxCorneringAngle"] = Profile.EcoDrivingDefaults.Rows[0]["MaxCorneringAngle"];
                 }
                 // The defaults row is deleted after use, so the eco defaults are copied in at most
                 // once per loaded configuration. A later rebinding keeps the user's values. In
                 // green mode the row is still deleted without being copied.
-                d.EcoDrivingDefaults.Rows[0].Delete();
+                Profile.EcoDrivingDefaults.Rows[0].Delete();
             }
 
             SetBindingHandlers(maxAccForceNumericUpDown.DataBindings.Add("Text", _bindingSource, "MaxAccelerationForce", false, DataSourceUpdateMode.OnPropertyChanged));
@@ -183,7 +183,7 @@ namespace FM11XXConfigurator.Configuration
             maxCornerSliderUserControl.SetDataBindings(_bindingSource, "MaxCorneringAngle");
 
             SetScenariosStatus(out1scenario, out2scenario);
-            smsEventUserControl1.SetDataBindings(d, 39);
+            smsEventUserControl1.SetDataBindings(Profile, 39);
 
             // This runs after the combo boxes are restored, so the SMS event position follows the
             // scenario finally selected. A null sender and args are enough because the handler
@@ -200,7 +200,7 @@ namespace FM11XXConfigurator.Configuration
             maxCornAngNumericUpDown.DataBindings.Clear();
             maxSpeedNumericUpDown.DataBindings.Clear();
 
-            smsEventUserControl1._ClearDataBindings();
+            smsEventUserControl1.ClearDataBindings();
 
             maxAccSliderUserControl.ClearDataBindings();
             maxBrakeSliderUserControl.ClearDataBindings();
@@ -315,8 +315,8 @@ namespace FM11XXConfigurator.Configuration
             // The hosting form must expose a public instance method with this exact name.
             // Otherwise InvokeMember throws MissingMethodException. Renaming that method breaks
             // this button without a compile error.
-            Type g_threadType = button.FindForm().GetType();
-            g_threadType.InvokeMember(
+            Type formType = button.FindForm().GetType();
+            formType.InvokeMember(
                     "SwitchNavigationControlToIButton",
                     System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod,
                     null, button.FindForm(), new object[] { });
@@ -333,7 +333,7 @@ namespace FM11XXConfigurator.Configuration
             EndEdit();
 
             if (((ComboBox)sender).SelectedIndex == 1)
-                new BytesAvailable(d, (ComboBox)sender);
+                new BytesAvailable(Profile, (ComboBox)sender);
 
             CheckScenarioItems(0, ((ComboBox)sender).SelectedIndex == 1);
         }
@@ -348,7 +348,7 @@ namespace FM11XXConfigurator.Configuration
             EndEdit();
 
             if (((ComboBox)sender).SelectedIndex == 1)
-                new BytesAvailable(d, (ComboBox)sender);
+                new BytesAvailable(Profile, (ComboBox)sender);
 
             CheckScenarioItems(1, ((ComboBox)sender).SelectedIndex == 1);
         }
@@ -365,7 +365,7 @@ namespace FM11XXConfigurator.Configuration
             EndEdit();
 
             if (((ComboBox)sender).SelectedIndex == 1)
-                new BytesAvailable(d, (ComboBox)sender);
+                new BytesAvailable(Profile, (ComboBox)sender);
 
             CheckScenarioItems(2, ((ComboBox)sender).SelectedIndex == 1);
         }
@@ -377,27 +377,27 @@ namespace FM11XXConfigurator.Configuration
             EndEdit();
 
             if (((ComboBox)sender).SelectedIndex == 1)
-                new BytesAvailable(d, (ComboBox)sender);
+                new BytesAvailable(Profile, (ComboBox)sender);
 
             CheckScenarioItems(3, ((ComboBox)sender).SelectedIndex == 1);
         }
 
         private void CheckScenarioItems(int item, bool enabled)
         {            
-            int index=0;
+            int enabledCount=0;
             
             if (greenDrivingComboBox.SelectedIndex == 1)
-                index++;
+                enabledCount++;
             if (overSpeedingComboBox.SelectedIndex == 1)
-                index++;
+                enabledCount++;
             if (authorizedDrivingComboBox.SelectedIndex == 1)
-                index++;
+                enabledCount++;
             if (immobilizerComboBox.SelectedIndex == 1)
-                index++;
+                enabledCount++;
 
             // The array is sized to the number of enabled scenarios, so every slot gets filled.
             // The order is fixed: output 1 scenarios first, then output 2.
-            KeyValuePair<string, byte>[] combolist = new KeyValuePair<string, byte>[index];
+            KeyValuePair<string, byte>[] combolist = new KeyValuePair<string, byte>[enabledCount];
             int j = 0;
 
             if (greenDrivingComboBox.SelectedIndex == 1)
@@ -452,11 +452,11 @@ namespace FM11XXConfigurator.Configuration
 
         private void scenarioNameComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int groupId = Convert.ToInt16(scenarioNameComboBox.SelectedValue);
+            int scenarioValue = Convert.ToInt16(scenarioNameComboBox.SelectedValue);
             // Scenario values 0 to 3 map to SMS event positions 25 to 28; for example, Immobilizer
             // (3) selects position 28. An empty list gives a null SelectedValue, which Convert
             // turns into 0, so the position becomes 25.
-            smsEventUserControl1.Position = groupId + 25;
+            smsEventUserControl1.Position = scenarioValue + 25;
         }
 
         private void numericUpDown_TextChanged(object sender, EventArgs e)
@@ -510,9 +510,9 @@ namespace FM11XXConfigurator.Configuration
         {
             Button button = sender as Button;
 
-            Type g_threadType = button.FindForm().GetType();
+            Type formType = button.FindForm().GetType();
             // Same reflection contract as the iButtons button, but for the SMS number page.
-            g_threadType.InvokeMember(
+            formType.InvokeMember(
                     "SwitchNavigationControlToSmsNumber",
                     System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod,
                     null, button.FindForm(), new object[] { });

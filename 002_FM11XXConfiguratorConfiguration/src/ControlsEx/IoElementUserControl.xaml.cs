@@ -53,16 +53,16 @@ namespace FM11XXConfigurator.Configuration.ControlsEx
             PriorityComboBox.ItemsSource = Priorities;
             EventComboBox.ItemsSource = Events;
 
-            LowIntegerUpDown.Minimum = ioElement.LowMin;
-            LowIntegerUpDown.Maximum = ioElement.LowMax;
-            HighIntegerUpDown.Minimum = ioElement.HighMin;
-            HighIntegerUpDown.Maximum = ioElement.HighMax;
+            LowDecimalUpDown.Minimum = ioElement.LowMin;
+            LowDecimalUpDown.Maximum = ioElement.LowMax;
+            HighDecimalUpDown.Minimum = ioElement.HighMin;
+            HighDecimalUpDown.Maximum = ioElement.HighMax;
             AverageIntegerUpDown.Minimum = ioElement.AvgMin;
             AverageIntegerUpDown.Maximum = ioElement.AvgMax;
 
             // Both level boxes are rounded to whole numbers when focus leaves them.
-            LowIntegerUpDown.LostFocus += HighLow_LostFocus;
-            HighIntegerUpDown.LostFocus += HighLow_LostFocus;
+            LowDecimalUpDown.LostFocus += HighLow_LostFocus;
+            HighDecimalUpDown.LostFocus += HighLow_LostFocus;
 
             Index = ioElement.Id;
             IoType = ioElement.IoType;

@@ -64,7 +64,7 @@ namespace FM11XXConfigurator.Configuration.ControlsEx
                 _bindingSource.EndEdit();
         }
 
-        public void _ClearDataBindings()
+        public void ClearDataBindings()
         {
             smsEnableComboBox.DataBindings.Clear();
             smsNumberComboBox.DataBindings.Clear();

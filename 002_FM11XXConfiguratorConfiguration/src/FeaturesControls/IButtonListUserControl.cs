@@ -115,7 +115,7 @@ namespace FM11XXConfigurator.Configuration.FeaturesControls
                             // Spaces are removed first, then the value is cut to 16 characters; a
                             // grouped "01 23 45 ..." string still fits.
                             if (input.Length > DEFAULT_IBUTTONID_LENGTH)
-                                input = input.Substring(0, DEFAULT_IBUTTONID_LENGTH).ToString(); 
+                                input = input.Substring(0, DEFAULT_IBUTTONID_LENGTH); 
                             // Setting the cell value goes through the binding and ColumnChanging,
                             // so pasted text is validated like typed text.
                             iButtonListNumberedDataGridView.Rows[rowIndex].Cells[0].Value = input;
@@ -178,12 +178,12 @@ namespace FM11XXConfigurator.Configuration.FeaturesControls
         /// </summary>
         private void CheckIButton(string proposedValue, DataRow row)
         {
-            if (!HexConverter.IsHex(proposedValue.ToString()))
+            if (!HexConverter.IsHex(proposedValue))
             {
                 row.RowError = Resources.NotAHex;
                 row.SetColumnError("IButtonId", string.Format(Resources.iButtonCannotBe_Format, proposedValue));
             }
-            else if (proposedValue.ToString().Length < 16)
+            else if (proposedValue.Length < DEFAULT_IBUTTONID_LENGTH)
             {
                 row.RowError = Resources.NumberTooShort;
                 row.SetColumnError("IButtonId", string.Format(Resources.iButtonLengthShouldBe_Format, DEFAULT_IBUTTONID_LENGTH));
