@@ -475,8 +475,8 @@ namespace FM11XXConfigurator.Protocol
                         case GpsTcpParameterId.AuthorizedButtons_49:
                         case GpsTcpParameterId.AuthorizedButtons_50:
                             {
-                            string temp = GetValue(parameterInfo).ToString();
-                            configParameters.Add(new ConfigParameter(1, (ushort)tcpParameterId, HexConverter.ReverseString(temp, 2)));
+                            string iButtonId = GetValue(parameterInfo).ToString();
+                            configParameters.Add(new ConfigParameter(1, (ushort)tcpParameterId, HexConverter.ReverseString(iButtonId, 2)));
                             break;
                             }
                         // All ten AuthPhoneNum values are joined into one comma-separated string.

@@ -52,7 +52,7 @@ namespace FM11XXConfigurator.Protocol.FM11EventArgs
             get { return _fwVersion; }
         }
 
-        public SecurityState SecuritySatus
+        public SecurityState SecurityStatus
         {
             get { return _securityStatus; }
         }

@@ -8,14 +8,14 @@ namespace FM11XXConfigurator.Protocol.Parsing
         /// Multiline makes ^ match after any newline, so the confirmation is found even when other
         /// lines precede it in the reply.
         /// </summary>
-        private static readonly Regex Regex = new Regex($"^\\[GLOBALS]->\\s*Written{Constants.ResponsePacketEndToken}",
+        private static readonly Regex ParametersWrittenRegex = new Regex($"^\\[GLOBALS]->\\s*Written{Constants.ResponsePacketEndToken}",
             RegexOptions.Compiled | RegexOptions.Multiline | RegexOptions.CultureInvariant);
 
         private readonly Match _match;
 
         public ParametersWrittenResponse(string input)
         {
-            _match = Regex.Match(input);
+            _match = ParametersWrittenRegex.Match(input);
         }
 
         public bool IsValid => _match.Success;

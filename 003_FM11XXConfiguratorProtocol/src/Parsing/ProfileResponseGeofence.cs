@@ -72,7 +72,7 @@ namespace FM11XXConfigurator.Protocol.Parsing
             get
             {
                 string frameData = string.Empty;
-                for (int i = 0; i < 5; i++) // Total frames
+                for (int i = 0; i < Common.Constants.ProfileGeoFencesCount; i++) // Total frames
                 {
                     // Each default frame is shape 0, priority 1, event 3 with zero coordinates.
                     frameData += ",0,1,3,0.000000,0.000000,0.000000,0.000000";

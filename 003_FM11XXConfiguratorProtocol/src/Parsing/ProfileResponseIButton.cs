@@ -11,7 +11,7 @@ namespace FM11XXConfigurator.Protocol.Parsing
     /// </summary>
     internal class ProfileResponseIButton : FillProfileBase, IProfileResponse
     {
-        private static readonly Regex IButtoRegex = new Regex(@"P:SIbuttons:(?<iButtonList>(([A-F\d]{16},){49})(([A-F\d]){16}))"
+        private static readonly Regex IButtonRegex = new Regex(@"P:SIbuttons:(?<iButtonList>(([A-F\d]{16},){49})(([A-F\d]){16}))"
             + Command.CommandEndSymbols,
             RegexOptions.CultureInvariant | RegexOptions.Compiled);
 
@@ -38,7 +38,7 @@ namespace FM11XXConfigurator.Protocol.Parsing
                 StringBuilder sb = new StringBuilder(new string('0', 16));
                 // Starts at 1 because the first id is already in the builder, giving 50 ids and 49
                 // commas.
-                for (int i = 1; i < 50; i++) // Total values 50
+                for (int i = 1; i < Common.Constants.ProfileIButtonCount; i++) // Total values 50
                 {
                     sb.Append(',');
                     sb.Append(new string('0', 16));
@@ -48,7 +48,7 @@ namespace FM11XXConfigurator.Protocol.Parsing
         }
         public override Regex ResponseRegex
         {
-            get { return IButtoRegex; }
+            get { return IButtonRegex; }
         }
     }
 }

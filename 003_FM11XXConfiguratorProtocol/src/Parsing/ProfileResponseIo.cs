@@ -29,31 +29,31 @@ namespace FM11XXConfigurator.Protocol.Parsing
 
             short ioIndex = 0;
             // Covers exactly 40 elements, 240 tokens; IOId numbers them 0 to 39 in reply order.
-            for (int i = 0; i < 40 * ConfigParametersPerIoElement;
+            for (int i = 0; i < Common.Constants.ProfileIoCount * ConfigParametersPerIoElement;
                 i += ConfigParametersPerIoElement)
             {
                 Profile.IORow row = profile.IO.NewIORow();
                 row.ProfileId = profile.CurrentProfileId;
                 row.IOId = ioIndex;
                 ioIndex++;
-                byte isActive;
+                byte enable;
                 // Per element: enabled, priority, high level, low level, event, average counter;
                 // only the levels may be negative.
                 if (byte.TryParse(ioProperties[i], NumberStyles.Integer, Globalization.FormatProvider,
-                    out isActive))
-                    row.Enable = isActive;
+                    out enable))
+                    row.Enable = enable;
                 byte priority;
                 if (byte.TryParse(ioProperties[i + 1], NumberStyles.Integer, Globalization.FormatProvider,
                     out priority))
                     row.Priority = priority;
-                int aHigh;
+                int highLevel;
                 if (int.TryParse(ioProperties[i + 2], NumberStyles.Integer, Globalization.FormatProvider,
-                    out aHigh))
-                    row.HighLevel = aHigh;
-                int aLow;
+                    out highLevel))
+                    row.HighLevel = highLevel;
+                int lowLevel;
                 if (int.TryParse(ioProperties[i + 3], NumberStyles.Integer, Globalization.FormatProvider,
-                    out aLow))
-                    row.LowLevel = aLow;
+                    out lowLevel))
+                    row.LowLevel = lowLevel;
                 byte generateEvent;
                 if (byte.TryParse(ioProperties[i + 4], NumberStyles.Integer, Globalization.FormatProvider,
                     out generateEvent))
@@ -83,7 +83,7 @@ namespace FM11XXConfigurator.Protocol.Parsing
             get
             {
                 string ioData = string.Empty;
-                for (int i = 0; i < 40; i++) // Total Io elements
+                for (int i = 0; i < Common.Constants.ProfileIoCount; i++) // Total Io elements
                     ioData += ("0,0,0,0,0,10" + ",");
                 // 0 Is active
                 return string.Format("P:IO:{0}{1}", ioData.Remove(ioData.Length - 1, 1), Command.CommandEndSymbols);

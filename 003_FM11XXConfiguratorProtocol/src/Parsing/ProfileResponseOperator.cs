@@ -47,7 +47,7 @@ namespace FM11XXConfigurator.Protocol.Parsing
                 string operatorCodes = string.Empty;
                 // The first 0 is the home operator, so the default holds 49 codes then time step
                 // 3600000.
-                for (int i = 1; i < 50; i++) // Total operator code values 50
+                for (int i = 1; i < Common.Constants.ProfileOperatorsCount; i++) // Total operator code values 50
                     operatorCodes += ",0";
                 return string.Format("P:SOperator:0{0},3600000{1}", operatorCodes, Command.CommandEndSymbols);
             }

@@ -40,9 +40,9 @@ namespace FM11XXConfigurator.Protocol.Parsing
                 uint minSpeed;
                 if (uint.TryParse(modesData[i + 3], out minSpeed))
                     row.MinSpeed = minSpeed;
-                byte minSpeedSource;
-                if (byte.TryParse(modesData[i + 4], out minSpeedSource))
-                    row.MinSpeedSource = minSpeedSource;
+                byte allSlotsWeekTime;
+                if (byte.TryParse(modesData[i + 4], out allSlotsWeekTime))
+                    row.MinSpeedSource = allSlotsWeekTime;
                 byte minSavedRecords;
                 if (byte.TryParse(modesData[i + 5], out minSavedRecords))
                     row.MinSavedRecords = minSavedRecords;
@@ -60,7 +60,7 @@ namespace FM11XXConfigurator.Protocol.Parsing
                 }
 
                 // Removes the trailing comma added by the loop.
-                row.SmsWeekTime = string.Format("{0}", weekTimes.Remove(weekTimes.Length - 1, 1));
+                row.SmsWeekTime = weekTimes.Remove(weekTimes.Length - 1, 1);
 
                 profile.sModes.AddsModesRow(row);
             }
@@ -70,28 +70,28 @@ namespace FM11XXConfigurator.Protocol.Parsing
         {
             get
             {
-                string minSpeedSource = "127";
-                string minSavedRecordsSmsAndSpeed = "127";
+                string allSlotsWeekTime = "127";
+                string noSlotsWeekTime = "127";
                 // Builds two 20-value week-time lists: "127" plus nineteen 255s, and "127" plus
                 // nineteen 0s.
                 for (int i = 1; i < 20; i++)
                 {
-                    minSpeedSource += ",255";
+                    allSlotsWeekTime += ",255";
                 }
                 for (int i = 1; i < 20; i++)
                 {
-                    minSavedRecordsSmsAndSpeed += ",0";
+                    noSlotsWeekTime += ",0";
                 }
                 // The mode order in the default is fixed by these arguments; the 255 lists go to
                 // modes 0 and 3.
                 return string.Format(
                     "P:SModes:600,0,0,0,0,10,600,{0},600,1000,30,0,0,10,600,{1},600,0,0,0,0,10,600,{2},600,1000,30,0,0,10,600,{3},600,0,0,0,0,10,600,{4},600,1000,30,0,0,10,600,{5}{6}",
-                    minSpeedSource,
-                    minSavedRecordsSmsAndSpeed,
-                    minSavedRecordsSmsAndSpeed,
-                    minSpeedSource,
-                    minSavedRecordsSmsAndSpeed,
-                    minSavedRecordsSmsAndSpeed,
+                    allSlotsWeekTime,
+                    noSlotsWeekTime,
+                    noSlotsWeekTime,
+                    allSlotsWeekTime,
+                    noSlotsWeekTime,
+                    noSlotsWeekTime,
                     Command.CommandEndSymbols);
             }
         }

@@ -18,7 +18,7 @@ namespace FM11XXConfigurator.Protocol.Parsing
         {
             Profile.SSMSWTimeRow row = profile.SSMSWTime.NewSSMSWTimeRow();
             row.ProfileId = profile.CurrentProfileId;
-            row.WeekTime = ResponseMatch.Groups["smsWeekTime"].Value.ToString();
+            row.WeekTime = ResponseMatch.Groups["smsWeekTime"].Value;
             profile.SSMSWTime.AddSSMSWTimeRow(row);
         }
 

@@ -56,18 +56,17 @@ namespace FM11XXConfigurator.Protocol.Parsing
             if (uint.TryParse(ResponseMatch.Groups["enableNTPSync"].Value, NumberStyles.Integer,
                 Globalization.FormatProvider, out enableNtpSync))
                 row.EnableNTPSync = enableNtpSync;
-            uint rsTistampEnable;
+            uint rsTimestampEnable;
             if (uint.TryParse(ResponseMatch.Groups["rsTimestampEnable"].Value, NumberStyles.Integer,
-                Globalization.FormatProvider, out rsTistampEnable))
-                row.RsTimestampEnable = rsTistampEnable;
+                Globalization.FormatProvider, out rsTimestampEnable))
+                row.RsTimestampEnable = rsTimestampEnable;
             byte lvCanMode;
             if (byte.TryParse(ResponseMatch.Groups["lvCanMode"].Value, NumberStyles.Integer,
                 Globalization.FormatProvider, out lvCanMode))
                 row.LvCanMode = lvCanMode;
 
             // A quoted value keeps its quote characters.
-            string userData = ResponseMatch.Groups["string25"].Value;
-            row.String25 = userData;
+            row.String25 = ResponseMatch.Groups["string25"].Value;
 
             profile.System.AddSystemRow(row);
         }

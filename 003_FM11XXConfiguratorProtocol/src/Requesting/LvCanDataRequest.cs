@@ -10,9 +10,8 @@ namespace FM11XXConfigurator.Protocol.Requesting
             {
                 // The request repeats the reply prefix "P:LVCANDATA:" with no payload before the
                 // end token.
-                var result = string.Format(Globalization.FormatProvider,
+                return string.Format(Globalization.FormatProvider,
                     "P:LVCANDATA:{0}", Constants.RequestPacketEndToken);
-                return result;
             }
         }
     }

@@ -12,7 +12,7 @@ namespace FM11XXConfigurator.Protocol.Requesting
     /// </summary>
     internal class ProfileSetIO : SetProfileRequestBase
     {
-        public ProfileSetIO(Profile profile) : base(profile, string.Concat(@"P:IO:"), new string[] { "IO" }) { }
+        public ProfileSetIO(Profile profile) : base(profile, @"P:IO:", new string[] { "IO" }) { }
 
         public override IResponsePacket ResponsePacket(string input) { return new ProfileSetIOResponse(input); }
     }

@@ -8,14 +8,14 @@ namespace FM11XXConfigurator.Protocol.Response
 {
     internal class LvCanDataResponse : ResponsePacketBase
     {
-        private static readonly Regex Regex =
+        private static readonly Regex LvCanDataRegex =
             new Regex("P:LVCANDATA:(?<data>.*)"
                 + Constants.ResponsePacketEndToken,
                 RegexOptions.Compiled | RegexOptions.CultureInvariant);
 
         public override Regex ResponseRegex
         {
-            get { return Regex; }
+            get { return LvCanDataRegex; }
         }
 
         public override string Response

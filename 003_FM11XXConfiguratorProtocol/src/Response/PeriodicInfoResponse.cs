@@ -18,12 +18,12 @@ namespace FM11XXConfigurator.Protocol.Response
         /// <summary>
         /// Singleline lets the trailing .* span the remaining lines up to the end token.
         /// </summary>
-        private static readonly Regex ActualProfileRegex = new Regex(RegexString,
+        private static readonly Regex PeriodicInfoRegex = new Regex(RegexString,
                 RegexOptions.Compiled | RegexOptions.Singleline | RegexOptions.CultureInvariant);
 
         public override Regex ResponseRegex
         {
-            get { return ActualProfileRegex; }
+            get { return PeriodicInfoRegex; }
         }
 
         public override string Response
